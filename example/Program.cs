@@ -1,0 +1,17 @@
+using System;
+using System.Threading;
+using MiteRia.Utils;
+
+if (args.Length < 3)
+{
+    Console.WriteLine("usage: example PREFIX URL SCHEMALOCATION");
+    return;
+}
+var given = new namespaces(args[0], args[1], args[2]);
+Console.WriteLine($"{given.Prefijo} {given.UrlNS} {given.SchemaLocation}");
+var filled = new namespaces();
+filled.Prefijo = args[0];
+filled.UrlNS = args[1];
+filled.SchemaLocation = args[2];
+Console.WriteLine($"{filled.Prefijo} {filled.UrlNS} {filled.SchemaLocation}");
+Console.WriteLine($"culture '{Thread.CurrentThread.CurrentCulture.Name}': {1234.5m}");

@@ -1,0 +1,6 @@
+namespace App.Documents
+{
+    internal sealed class DocumentOptions
+    {
+    }
+}
