@@ -8,10 +8,15 @@ if (args.Length < 3)
     return;
 }
 var given = new namespaces(args[0], args[1], args[2]);
-Console.WriteLine($"{given.Prefijo} {given.UrlNS} {given.SchemaLocation}");
+Print(given);
 var filled = new namespaces();
 filled.Prefijo = args[0];
 filled.UrlNS = args[1];
 filled.SchemaLocation = args[2];
-Console.WriteLine($"{filled.Prefijo} {filled.UrlNS} {filled.SchemaLocation}");
+Print(filled);
 Console.WriteLine($"culture '{Thread.CurrentThread.CurrentCulture.Name}': {1234.5m}");
+
+static void Print(namespaces declaration)
+{
+    Console.WriteLine($"{declaration.Prefijo} {declaration.UrlNS} {declaration.SchemaLocation}");
+}
